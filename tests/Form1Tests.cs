@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
 using NormeTro;
@@ -226,5 +227,75 @@ public class Form1Tests : IDisposable
     {
         Open();
         Assert.Equal(new[] { "Help/Credits" }, Click("button3", Press("OK")));
+    }
+
+    void WritePackParts()
+    {
+        foreach (string part in new[] { "common", "menu", "objects" })
+        {
+            Write(part + "/sub/" + part + ".con");
+            Write(part + "/" + part + ".dds");
+        }
+    }
+
+    static List<string> Entries(string zip)
+    {
+        using (var archive = ZipFile.OpenRead(zip))
+            return archive.Entries.Select(e => e.FullName).OrderBy(n => n).ToList();
+    }
+
+    [Fact]
+    public void PackSelectedBuildsServerAndClientZips()
+    {
+        WritePackParts();
+        Open();
+        Find<TextBox>("textBox1").Text = devdir;
+        Find<TextBox>("textBox2").Text = cwd;
+        Click("btn_packselected");
+        foreach (string part in new[] { "common", "menu", "objects" })
+        {
+            string server = Path.Combine(devdir, part + "_server.zip"), client = Path.Combine(devdir, part + "_client.zip");
+            WaitFor(() => Written(server) && Written(client));
+            Assert.Equal(new[] { part + ".dds", "sub/" + part + ".con" }, Entries(client));
+            Assert.Equal(new[] { "sub/" + part + ".con" }, Entries(server));
+        }
+    }
+
+    // True once the archiver has finished writing the zip and let go of it.
+    static bool Written(string zip)
+    {
+        try
+        {
+            return Entries(zip).Count > 0;
+        }
+        catch (Exception)
+        {
+            return false;
+        }
+    }
+
+    [Fact]
+    public void PackSelectedPacksOnlyTheTickedParts()
+    {
+        WritePackParts();
+        Open();
+        Find<TextBox>("textBox1").Text = devdir;
+        Find<TextBox>("textBox2").Text = cwd;
+        Find<CheckBox>("checkpackcommon").Checked = false;
+        Find<CheckBox>("checkpackobjects").Checked = false;
+        Click("btn_packselected");
+        WaitFor(() => Written(Path.Combine(devdir, "menu_server.zip")) && Written(Path.Combine(devdir, "menu_client.zip")));
+        Assert.Equal(2, Directory.GetFiles(devdir, "*.zip").Length);
+    }
+
+    [Fact]
+    public void PackSelectedWithoutWinrarWritesNoZip()
+    {
+        WritePackParts();
+        Open();
+        Find<TextBox>("textBox1").Text = devdir;
+        Find<TextBox>("textBox2").Text = mods;
+        Assert.Single(Click("btn_packselected"));
+        Assert.Empty(Directory.GetFiles(devdir, "*.zip"));
     }
 }
