@@ -298,4 +298,42 @@ public class Form1Tests : IDisposable
         Assert.Single(Click("btn_packselected"));
         Assert.Empty(Directory.GetFiles(devdir, "*.zip"));
     }
+
+    static void WriteDds(string path, int width, int height)
+    {
+        var header = new byte[128];
+        BitConverter.GetBytes(0x20534444).CopyTo(header, 0);
+        BitConverter.GetBytes(124).CopyTo(header, 4);
+        BitConverter.GetBytes(height).CopyTo(header, 12);
+        BitConverter.GetBytes(width).CopyTo(header, 16);
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllBytes(path, header);
+    }
+
+    [Fact]
+    public void GenerateAtlasWritesTheIndex()
+    {
+        Write("menu/atlas/atlaslist.con", "menu/hud/a.dds\nmenu/hud/b.dds\n");
+        WriteDds(Path.Combine(devdir, "menu/hud/a.dds"), 256, 128);
+        WriteDds(Path.Combine(devdir, "menu/hud/b.dds"), 64, 64);
+        Open();
+        Find<TextBox>("textBox1").Text = devdir;
+        Click("btn_generateatlas");
+        string tai = Path.Combine(devdir, "menu/atlas/menuatlas.tai");
+        WaitFor(() => File.Exists(tai) && File.ReadAllLines(tai).Length == 3);
+        var lines = File.ReadAllLines(tai);
+        Assert.StartsWith("menu/hud/a.dds\t\tmenuatlas0.dds, 0, 2D, 0.000000, 0.000000, 0.000000, 0.125000, 1.000000", lines[1]);
+        Assert.StartsWith("menu/hud/b.dds\t\tmenuatlas0.dds, 0, 2D, 0.125000, 0.000000, 0.000000, 0.031250, 0.500000", lines[2]);
+    }
+
+    [Fact]
+    public void GenerateAtlasWithoutAtlasListStartsNothing()
+    {
+        Directory.CreateDirectory(Path.Combine(devdir, "menu/atlas"));
+        Open();
+        Find<TextBox>("textBox1").Text = devdir;
+        Assert.Single(Click("btn_generateatlas"));
+        System.Threading.Thread.Sleep(2000);
+        Assert.Empty(Directory.GetFiles(Path.Combine(devdir, "menu/atlas")));
+    }
 }
