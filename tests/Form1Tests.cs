@@ -229,13 +229,17 @@ public class Form1Tests : IDisposable
         Assert.Equal(new[] { "Help/Credits" }, Click("button3", Press("OK")));
     }
 
-    void WritePackParts()
+    // Writes a nested file and a texture into each part and opens the form on them.
+    void OpenForPacking(string winrardir)
     {
         foreach (string part in new[] { "common", "menu", "objects" })
         {
             Write(part + "/sub/" + part + ".con");
             Write(part + "/" + part + ".dds");
         }
+        Open();
+        Find<TextBox>("textBox1").Text = devdir;
+        Find<TextBox>("textBox2").Text = winrardir;
     }
 
     static List<string> Entries(string zip)
@@ -247,10 +251,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void PackSelectedBuildsServerAndClientZips()
     {
-        WritePackParts();
-        Open();
-        Find<TextBox>("textBox1").Text = devdir;
-        Find<TextBox>("textBox2").Text = cwd;
+        OpenForPacking(cwd);
         Click("btn_packselected");
         foreach (string part in new[] { "common", "menu", "objects" })
         {
@@ -277,10 +278,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void PackSelectedPacksOnlyTheTickedParts()
     {
-        WritePackParts();
-        Open();
-        Find<TextBox>("textBox1").Text = devdir;
-        Find<TextBox>("textBox2").Text = cwd;
+        OpenForPacking(cwd);
         Find<CheckBox>("checkpackcommon").Checked = false;
         Find<CheckBox>("checkpackobjects").Checked = false;
         Click("btn_packselected");
@@ -291,10 +289,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void PackSelectedWithoutWinrarWritesNoZip()
     {
-        WritePackParts();
-        Open();
-        Find<TextBox>("textBox1").Text = devdir;
-        Find<TextBox>("textBox2").Text = mods;
+        OpenForPacking(mods);
         Assert.Single(Click("btn_packselected"));
         Assert.Empty(Directory.GetFiles(devdir, "*.zip"));
     }
