@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Security;
 using System.Windows.Forms;
 using System.Media;
 
@@ -243,14 +244,14 @@ namespace NormeTro
         {
             // The target is the sibling folder named in textBox3, the same one the copy button
             // creates.
-            if (!Directory.Exists(devdir + "\\..\\" + textBox3.Text))
+            if (textBox3.Text.Length == 0 || !Directory.Exists(devdir + "\\..\\" + textBox3.Text))
             {
                 MessageBox.Show("Error. Please choose a dev build folder to start from.");
                 return;
             }
-            // Only the title, description, website and version come from the form; the other
-            // fields are fixed text.
-            string modvdesc = "<mod>\r\n\t<title>" + modname.Text + "</title>\r\n\t<desc>" + moddescription.Text + "</desc>\r\n\t<url>" + modwebsite.Text + "</url>\r\n\t<logo>mod.png</logo>\r\n\t<icon>mod_icon.png</icon>\r\n\t<music> common/sound/menu/music/menu_music.ogg </music>\r\n\t<version>" + modversion.Text + "</version>\r\n\t<default_soldier_template> us_light_soldier </default_soldier_template>\r\n\t<default_soldier_kit_template> usa_specops </default_soldier_kit_template>\r\n\t<editorversion> Battlefield2 </editorversion>\r\n</mod>";
+            // Only the title, description, website and version come from the form, escaped for
+            // XML; the other fields are fixed text.
+            string modvdesc = "<mod>\r\n\t<title>" + SecurityElement.Escape(modname.Text) + "</title>\r\n\t<desc>" + SecurityElement.Escape(moddescription.Text) + "</desc>\r\n\t<url>" + SecurityElement.Escape(modwebsite.Text) + "</url>\r\n\t<logo>mod.png</logo>\r\n\t<icon>mod_icon.png</icon>\r\n\t<music> common/sound/menu/music/menu_music.ogg </music>\r\n\t<version>" + SecurityElement.Escape(modversion.Text) + "</version>\r\n\t<default_soldier_template> us_light_soldier </default_soldier_template>\r\n\t<default_soldier_kit_template> usa_specops </default_soldier_kit_template>\r\n\t<editorversion> Battlefield2 </editorversion>\r\n</mod>";
             File.WriteAllText(devdir + "\\..\\" + textBox3.Text + "\\mod.desc", modvdesc);
         }
 
@@ -279,6 +280,7 @@ namespace NormeTro
             Environment.SetEnvironmentVariable("exepath",cwd);
             Environment.SetEnvironmentVariable("devdir", devdir);
             proc1.Start();
+            proc1.Dispose();
 
         }
 

@@ -5,6 +5,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using NormeTro;
 using Xunit;
 
@@ -212,13 +213,14 @@ public class Form1Tests : IDisposable
         Open();
         Find<TextBox>("textBox1").Text = devdir;
         Find<TextBox>("textBox3").Text = "release";
-        Find<TextBox>("modname").Text = "Cows";
+        Find<TextBox>("modname").Text = "Cows & <Bulls>";
         Find<TextBox>("moddescription").Text = "Flowers";
         Find<TextBox>("modwebsite").Text = "http://cows.example";
         Find<TextBox>("modversion").Text = "2.0";
         Click("btn_savedesc");
         string desc = File.ReadAllText(Path.Combine(mods, "release", "mod.desc"));
-        foreach (string field in new[] { "<title>Cows</title>", "<desc>Flowers</desc>", "<url>http://cows.example</url>", "<version>2.0</version>" })
+        Assert.Equal("Cows & <Bulls>", XDocument.Parse(desc).Root.Element("title").Value);
+        foreach (string field in new[] { "<desc>Flowers</desc>", "<url>http://cows.example</url>", "<version>2.0</version>" })
             Assert.Contains(field, desc);
     }
 
