@@ -251,8 +251,8 @@ namespace NormeTro
             }
             // Only the title, description, website and version come from the form, escaped for
             // XML; the other fields are fixed text.
-            string modvdesc = "<mod>\r\n\t<title>" + SecurityElement.Escape(modname.Text) + "</title>\r\n\t<desc>" + SecurityElement.Escape(moddescription.Text) + "</desc>\r\n\t<url>" + SecurityElement.Escape(modwebsite.Text) + "</url>\r\n\t<logo>mod.png</logo>\r\n\t<icon>mod_icon.png</icon>\r\n\t<music> common/sound/menu/music/menu_music.ogg </music>\r\n\t<version>" + SecurityElement.Escape(modversion.Text) + "</version>\r\n\t<default_soldier_template> us_light_soldier </default_soldier_template>\r\n\t<default_soldier_kit_template> usa_specops </default_soldier_kit_template>\r\n\t<editorversion> Battlefield2 </editorversion>\r\n</mod>";
-            File.WriteAllText(devdir + "\\..\\" + textBox3.Text + "\\mod.desc", modvdesc);
+            string moddesc = "<mod>\r\n\t<title>" + SecurityElement.Escape(modname.Text) + "</title>\r\n\t<desc>" + SecurityElement.Escape(moddescription.Text) + "</desc>\r\n\t<url>" + SecurityElement.Escape(modwebsite.Text) + "</url>\r\n\t<logo>mod.png</logo>\r\n\t<icon>mod_icon.png</icon>\r\n\t<music> common/sound/menu/music/menu_music.ogg </music>\r\n\t<version>" + SecurityElement.Escape(modversion.Text) + "</version>\r\n\t<default_soldier_template> us_light_soldier </default_soldier_template>\r\n\t<default_soldier_kit_template> usa_specops </default_soldier_kit_template>\r\n\t<editorversion> Battlefield2 </editorversion>\r\n</mod>";
+            File.WriteAllText(devdir + "\\..\\" + textBox3.Text + "\\mod.desc", moddesc);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
